@@ -1,0 +1,7 @@
+namespace Privivan.WebApi.Si.Dto.Hangfire
+{
+    public class LogContentDto
+    {
+        public HangfireLogContentDto HangfireLogContent { get; set; }
+    }
+}
