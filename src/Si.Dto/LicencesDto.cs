@@ -2,6 +2,7 @@ using System.Collections.Generic;
 using System.ComponentModel.DataAnnotations;
 using System.Text.Json.Serialization;
 using Privivan.WebApi.Si.Dto.Article;
+using Privivan.WebApi.Si.Dto.Telechargement;
 using Privivan.WebApi.Si.Dto.Tiers;
 
 // ReSharper disable RedundantAttributeUsageProperty

@@ -1,0 +1,7 @@
+namespace Privivan.WebApi.Si.Dto
+{
+    public enum ErrorKind
+    {
+        Critical
+    }
+}
