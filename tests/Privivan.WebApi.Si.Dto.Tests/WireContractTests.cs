@@ -37,6 +37,7 @@ public class WireContractTests
         HasNames(JsonSerializer.Serialize(new LogPosaEpayDto()), "epaPosaId", "licCleweb");
         HasNames(JsonSerializer.Serialize(new PaysDto()), "payCode", "payIbanRegEx");
         HasNames(JsonSerializer.Serialize(new TiersExportDto()), "tvaIntraCom", "mandat", "adresses");
+        Assert.Equal("Sauvegarde", JsonSerializer.Deserialize<ZendeskTicketDto>("{\"Description\":\"Sauvegarde\"}").Description);
     }
 
     [Fact]

@@ -10,7 +10,7 @@ namespace Privivan.WebApi.Si.Dto
 
         public DateTimeOffset? CreatedAt { get; set; }
 
-        public string Description { get; }
+        public string Description { get; set; }
 
         public long? Id { get; set; }
 
