@@ -11,7 +11,7 @@ for (var i = 0; i < (document.SalesPostes?.Length ?? 0); i++)
     targets.Add(($"SalesPostes[{i}]", document.SalesPostes[i]));
 
 var errors = 0;
-foreach (var (name, value) in targets)
+foreach (var (name, value) in targets.Where(t => t.Value != null))
 {
     var results = new List<ValidationResult>();
     Validator.TryValidateObject(value, new ValidationContext(value), results, validateAllProperties: true);

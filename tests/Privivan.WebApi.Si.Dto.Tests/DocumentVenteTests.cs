@@ -40,6 +40,9 @@ public class DocumentVenteTests
         doc.SalesPostes[1].SapNumeroLinked = 9;
         var error = Assert.Single(Validation.Errors(doc));
         Assert.StartsWith("SalesPostes referenced poste not found", error.ErrorMessage);
+
+        error = Assert.Single(Validation.Errors(Doc(Poste(1), null, Poste(2, linked: 9))));
+        Assert.StartsWith("SalesPostes referenced poste not found", error.ErrorMessage);
     }
 
     [Theory]

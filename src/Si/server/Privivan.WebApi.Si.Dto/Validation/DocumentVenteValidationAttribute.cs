@@ -43,15 +43,15 @@ namespace Privivan.WebApi.Si.Dto.Validation
             msg = string.Empty;
             if (value != null)
             {
-                foreach (var item in value.ToList())
+                foreach (var item in value.Where(p => p != null).ToList())
                 {
                     if (item.SapNumero == item.SapNumeroLinked || item.SapParentId == item.SapNumero) // Test l'auto-référencement
                     {
                         msg = $"{validationContext.DisplayName} cannot reference itself ({item.SapNumero} => bad value SapNumeroLinked: {item.SapNumeroLinked} or SapParentId:{item.SapParentId})";
                         return false;
                     }
-                    if ((item.SapNumeroLinked.GetValueOrDefault() != 0 && !value.Any(p => p.SapNumero == item.SapNumeroLinked.GetValueOrDefault())) // test la valeur de SapNumeroLinked
-                        || (item.SapParentId.GetValueOrDefault() != 0 && !value.Any(p => p.SapNumero == item.SapParentId.GetValueOrDefault()))) // test la valeur de SapParentId
+                    if ((item.SapNumeroLinked.GetValueOrDefault() != 0 && !value.Any(p => p?.SapNumero == item.SapNumeroLinked.GetValueOrDefault())) // test la valeur de SapNumeroLinked
+                        || (item.SapParentId.GetValueOrDefault() != 0 && !value.Any(p => p?.SapNumero == item.SapParentId.GetValueOrDefault()))) // test la valeur de SapParentId
                     {
                         msg = $"{validationContext.DisplayName} referenced poste not found ({item.SapNumero} => SapNumeroLinked: {item.SapNumeroLinked} or SapParentId:{item.SapParentId})";
                         return false;
