@@ -15,7 +15,7 @@ namespace Privivan.WebApi.Si.Dto.Logiciel
         [Required]
         public int? LicenceId { get; set; }
 
-        public byte? Plateforme { get; set; } = (byte)4;
+        public byte? Plateforme { get; set; } = 4;
 
         [Required]
         public long? TicketZendeskId { get; set; }
