@@ -125,7 +125,7 @@ namespace Privivan.WebApi.Si.Dto.Tiers
         {
             get
             {
-                if (this == null || this.PcfType == null)
+                if (this.PcfType == null)
                     return "ND";
 
                 if (this.PcfType.Equals("C"))
