@@ -29,11 +29,11 @@ namespace Privivan.WebApi.Si.Dto.FicheTechnique
         /// </summary>
         public int Compare(FicheTechniqueDto x, FicheTechniqueDto y)
         {
-            var st1 = String.Format(CultureInfo.CurrentCulture,
+            var versionX = String.Format(CultureInfo.CurrentCulture,
                         "{0:D6}.{1:D6}.{2:D6}.{3:D6}", x.DftVerMajeur, x.DftVerMineur, x.DftVerRelease, x.DftVerBuild);
-            var st2 = String.Format(CultureInfo.CurrentCulture,
+            var versionY = String.Format(CultureInfo.CurrentCulture,
                     "{0:D6}.{1:D6}.{2:D6}.{3:D6}", y.DftVerMajeur, y.DftVerMineur, y.DftVerRelease, y.DftVerBuild);
-            return String.Compare(st1, st2, StringComparison.CurrentCultureIgnoreCase);
+            return String.Compare(versionX, versionY, StringComparison.CurrentCultureIgnoreCase);
         }
     }
 }
